@@ -3,6 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Security;
 
 internal partial class Module {
+    [DllImport("ftd2xx")]
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     unsafe public extern static uint FT_GetComPortNumber(void* p0, int* p1);
 }
