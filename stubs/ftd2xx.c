@@ -18,7 +18,6 @@ static unsigned int count;
 
 unsigned int FT_CreateDeviceInfoList(unsigned int *n) {
     char *s = getenv("FTD2XX_DEVICES"), *copy = strdup(s ? s : ""), *t;
-    memset(devs, 0, sizeof devs);
     count = 0;
     for (t = strtok(copy, ";"); t && count < 32; t = strtok(NULL, ";"))
         if (sscanf(t, "%15[^,],%63[^,],%d", devs[count].SerialNumber, devs[count].Description, &ports[count]) == 3)
