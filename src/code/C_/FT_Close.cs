@@ -5,5 +5,5 @@ using System.Security;
 internal partial class Module {
     [DllImport("ftd2xx")]
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    unsafe public extern static uint FT_Close(void* p0);
+    unsafe public extern static uint FT_Close(void* ftHandle);
 }

@@ -5,5 +5,5 @@ using System.Security;
 internal partial class Module {
     [DllImport("ftd2xx")]
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    unsafe public extern static uint FT_GetComPortNumber(void* p0, int* p1);
+    unsafe public extern static uint FT_GetComPortNumber(void* ftHandle, int* comPortNumber);
 }

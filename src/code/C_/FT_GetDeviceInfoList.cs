@@ -5,5 +5,5 @@ using System.Security;
 internal partial class Module {
     [DllImport("ftd2xx")]
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    unsafe public extern static uint FT_GetDeviceInfoList(_ft_device_list_info_node* p0, uint* p1);
+    unsafe public extern static uint FT_GetDeviceInfoList(_ft_device_list_info_node* list, uint* numDevices);
 }

@@ -5,5 +5,5 @@ using System.Security;
 internal partial class Module {
     [DllImport("libc")]
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    public extern unsafe static void free(void* p0);
+    public extern unsafe static void free(void* block);
 }

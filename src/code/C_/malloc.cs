@@ -5,5 +5,5 @@ using System.Security;
 internal partial class Module {
     [DllImport("libc")]
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    unsafe public extern static void* malloc(uint p0);
+    unsafe public extern static void* malloc(uint size);
 }
